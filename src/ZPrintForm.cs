@@ -543,7 +543,7 @@ namespace zoomprint
             result = pd.PrintQueue.MergeAndValidatePrintTicket(pd.PrintTicket, CreateUserTicket());
             pd.PrintTicket = result.ValidatedPrintTicket;
 
-            if (result.ConflictStatus != ValidationConflictStatus.NoConflict)
+            if (result.ConflictStatus != ConflictStatus.NoConflict)
             {
                 System.Windows.Forms.MessageBox.Show("Print Ticket Conflict Resolved", "Validation Conflict", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
