@@ -600,11 +600,30 @@ namespace zoomprint
 
             pt.CopyCount = (int)nUdCopies.Value;
 
-            // When not collating, the ticket leaves Collation unset, so the merged value comes
-            // from the base ticket.
+            // Uncollated is asked for explicitly, so the queue's default does not override it.
             if (rbCollated.Enabled && rbCollated.Checked)
             {
                 pt.Collation = Collation.Collated;
+            }
+            else if (rbDontCollate.Checked)
+            {
+                pt.Collation = Collation.Uncollated;
+            }
+
+            if (_printersupportsduplex == true)
+            {
+                if (rbBothSidesLongEdge.Checked)
+                {
+                    pt.Duplexing = Duplexing.TwoSidedLongEdge;
+                }
+                else if (rbBothSidesShortEdge.Checked)
+                {
+                    pt.Duplexing = Duplexing.TwoSidedShortEdge;
+                }
+                else
+                {
+                    pt.Duplexing = Duplexing.OneSided;
+                }
             }
 
             return pt;
@@ -689,6 +708,8 @@ namespace zoomprint
             DocumentPaginator petter = null;
             DocumentPaginator monty = null;
 
+            // Collation, duplexing and pages per sheet do not rebuild the ticket when changed.
+            pd.PrintTicket = pd.PrintQueue.MergeAndValidatePrintTicket(pd.PrintTicket, CreateUserTicket()).ValidatedPrintTicket;
 
             if (_printersupportspagescaling)
             {
