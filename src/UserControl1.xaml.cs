@@ -42,9 +42,8 @@ namespace zoomprint
         public double ViewerZoom
         {
             get { return viewerzoom; }
-            // The stored zoom is a quarter of the value set, so setting 400 gives a viewer zoom of
-            // 100, and the getter then returns 100.
-            set { viewerzoom = value / 4; UpdatePreviewZoom(); UpdatePreview(); }
+            // The value is the viewer's zoom in percent, stored as given.
+            set { viewerzoom = value; UpdatePreviewZoom(); UpdatePreview(); }
         }
 
         public void PrintFlowDocument()

@@ -75,7 +75,7 @@ namespace zoomprint
             cbAddDateToHeader.Checked = IncludeDate;
             rbHeaderOn.Checked = true;
             // Any other value leaves the designer default of 8.
-            if (PointSize == 12 || PointSize == 14 || PointSize == 16 || PointSize == 18)
+            if (PointSize == 10 || PointSize == 12 || PointSize == 14 || PointSize == 16 || PointSize == 18)
             {
                 nudHeaderPointSize.Value = PointSize;
             }
@@ -188,7 +188,7 @@ namespace zoomprint
                                       hPrinter,
                                       ps.PrinterName,
                                       hdmo,
-                                      hdmo,
+                                      dm,
                                       DM_PROMPT | DM_IN_BUFFER | DM_OUT_BUFFER);
 
             nRet2 = DocumentProperties(this.Handle,
@@ -489,12 +489,12 @@ namespace zoomprint
                 lblPageDimensions.Text = (Sizes[SizeSelectedIndex].Width / 96).ToString() + " x " + (Sizes[SizeSelectedIndex].Height / 96).ToString() + " (inches)";
             }
 
-            if (lblPageDimensions.Text == "8 x 11")
+            if (lblPageDimensions.Text == "8 x 11 (inches)")
             {
                 elementHost1.Width = 319;
                 elementHost1.Height = 398;
             }
-            else if (lblPageDimensions.Text == "8 x 14")
+            else if (lblPageDimensions.Text == "8 x 14 (inches)")
             {
                 elementHost1.Width = 238;
                 elementHost1.Height = 398;
@@ -899,8 +899,8 @@ namespace zoomprint
                     rbLandscape.Checked = false;
                 }
 
-                int psh = DefaultSettings.DefaultPageSettings.PaperSize.Height / 96;
-                int psw = DefaultSettings.DefaultPageSettings.PaperSize.Width / 96;
+                int psh = DefaultSettings.DefaultPageSettings.PaperSize.Height / 100;
+                int psw = DefaultSettings.DefaultPageSettings.PaperSize.Width / 100;
                 string psearch = psw.ToString() + " x " + psh.ToString();
 
                 for (int counter = 0; counter < lvPapers.Items.Count; counter++)
@@ -954,7 +954,7 @@ namespace zoomprint
             else if (s.Length == 2)
             {
                 rc = int.TryParse(s[0], out v1);
-                rc = int.TryParse(s[1], out v2);
+                rc = int.TryParse(s[1], out v2) && rc;
                 if (rc == true && v1 <= v2 && v2 <=_pagecount)
                 {
                     _firstpage = v1;
