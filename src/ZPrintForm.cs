@@ -228,7 +228,7 @@ namespace zoomprint
             PRINTER_DEFAULTS defaults = new PRINTER_DEFAULTS();
             defaults.pDatatype = null;
             defaults.pDevMode = IntPtr.Zero;
-            defaults.DesiredAccess = OpenPrinterAccessCodes.PRINTER_ALL_ACCESS;
+            defaults.DesiredAccess = OpenPrinterAccessCodes.PRINTER_ACCESS_USE;
 
             IntPtr hPrinter = IntPtr.Zero;
 
@@ -520,13 +520,14 @@ namespace zoomprint
                     CurrentPrinterCapabilities = pcs;
                     GetPaperSizesFromPrintCapabilties(pcs);
                     PopulatePaperSizes();
-                    // The flag is cleared only when the capabilities load, so after a failure the
-                    // next reset reads them again.
+                    // The flag is cleared only when the capabilities load. After a failure the reset
+                    // stops, and the next one reads them again.
                     _printerchanged = false;
                 }
                 catch (Exception)
                 {
                     System.Windows.Forms.MessageBox.Show("Unable to load Paper Sizes from Driver", "Print Driver Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 GetCollatingOptions(CurrentPrinterCapabilities);
@@ -936,7 +937,7 @@ namespace zoomprint
             if (s.Length == 1)
             {
                 rc = int.TryParse(s[0], out v1);
-                if (rc == true && v1 <= _pagecount)
+                if (rc == true && v1 > 0 && v1 <= _pagecount)
                 {
                     _firstpage = v1;
                     _lastpage = v1;
@@ -955,7 +956,7 @@ namespace zoomprint
             {
                 rc = int.TryParse(s[0], out v1);
                 rc = int.TryParse(s[1], out v2) && rc;
-                if (rc == true && v1 <= v2 && v2 <=_pagecount)
+                if (rc == true && v1 > 0 && v1 <= v2 && v2 <=_pagecount)
                 {
                     _firstpage = v1;
                     _lastpage = v2;
