@@ -505,7 +505,14 @@ namespace zoomprint
         {
             System.Printing.ValidationResult result = new System.Printing.ValidationResult();
             // A new dialog each time discards ticket changes from earlier calls, so the ticket is
-            // always rebuilt from the current control values.
+            // always rebuilt from the current control values. The queue and print server of the
+            // dialog it replaces are released first.
+            if (pd.PrintQueue != null)
+            {
+                System.Printing.PrintServer oldserver = pd.PrintQueue.HostingPrintServer;
+                pd.PrintQueue.Dispose();
+                oldserver.Dispose();
+            }
             pd = null;
             pd = new System.Windows.Controls.PrintDialog();
             pd.PrintQueue = new System.Printing.PrintQueue(new System.Printing.PrintServer(), _selectedprintername);
