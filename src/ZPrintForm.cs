@@ -713,8 +713,8 @@ namespace zoomprint
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            DocumentPaginator petter = null;
-            DocumentPaginator monty = null;
+            DocumentPaginator headerpaginator = null;
+            DocumentPaginator rangepaginator = null;
 
             // Collation, duplexing and pages per sheet do not rebuild the ticket when changed.
             pd.PrintTicket = pd.PrintQueue.MergeAndValidatePrintTicket(pd.PrintTicket, CreateUserTicket()).ValidatedPrintTicket;
@@ -731,7 +731,7 @@ namespace zoomprint
 
             if (rbHeaderOn.Checked)
             {
-                petter = new CustomStyleDocumentPaginator(this.FD, pages, pages.PageSize, new System.Windows.Size(12,12), cbNumberPages.Checked, cbAddDateToHeader.Checked, tbHeader.Text, (int)nudHeaderPointSize.Value);
+                headerpaginator = new CustomStyleDocumentPaginator(this.FD, pages, pages.PageSize, new System.Windows.Size(12,12), cbNumberPages.Checked, cbAddDateToHeader.Checked, tbHeader.Text, (int)nudHeaderPointSize.Value);
             }
             
 
@@ -748,22 +748,22 @@ namespace zoomprint
                 // The range paginator wraps the header paginator, not the other way round, so
                 // header page numbers keep the document's numbering. Printing 3 - 5 labels the
                 // first sheet "Page: 3".
-                if (petter is object)
+                if (headerpaginator is object)
                 {
-                    monty = new PageRangeDocumentPaginator(petter, _firstpage, _lastpage);
+                    rangepaginator = new PageRangeDocumentPaginator(headerpaginator, _firstpage, _lastpage);
                 }
                 else
                 {
-                    monty = new PageRangeDocumentPaginator(pages, _firstpage, _lastpage);
+                    rangepaginator = new PageRangeDocumentPaginator(pages, _firstpage, _lastpage);
                 }
 
-                pd.PrintDocument(monty, "Printing Document");
+                pd.PrintDocument(rangepaginator, "Printing Document");
             }
             else
             {
-                if (petter is object)
+                if (headerpaginator is object)
                 {
-                    pd.PrintDocument(petter, "Printing Document");
+                    pd.PrintDocument(headerpaginator, "Printing Document");
                 }
                 else
                 {
