@@ -168,14 +168,13 @@ namespace zoomprint
 
         private System.Drawing.Printing.PrinterSettings OpenPrinterPropertiesDialog(ref bool returncode)
         {
-            int nRet = 0, nRet2 = 0;
+            int nRet = 0;
             int ptrSize = 0;
 
             System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
             ps.PrinterName = _selectedprintername;
-            IntPtr hDevMode = IntPtr.Zero;
-            IntPtr pDevMode = ps.GetHdevmode();
-            IntPtr dm = GlobalLock(pDevMode);
+            IntPtr hDevMode = ps.GetHdevmode();
+            IntPtr dm = GlobalLock(hDevMode);
             IntPtr hPrinter = OpenPrinterHandle(_selectedprintername);
             // With no output buffer and a mode of 0, the call returns the number of bytes the
             // DEVMODE needs.
@@ -191,13 +190,13 @@ namespace zoomprint
                                       dm,
                                       DM_PROMPT | DM_IN_BUFFER | DM_OUT_BUFFER);
 
-            nRet2 = DocumentProperties(this.Handle,
-                                      hPrinter,
-                                      ps.PrinterName,
-                                      hdmo,
-                                      hdmo,
-                                      DM_IN_BUFFER | DM_OUT_BUFFER);
-            GlobalUnlock(pDevMode);
+            DocumentProperties(this.Handle,
+                               hPrinter,
+                               ps.PrinterName,
+                               hdmo,
+                               hdmo,
+                               DM_IN_BUFFER | DM_OUT_BUFFER);
+            GlobalUnlock(hDevMode);
             dm = GlobalLock(hdmo);
           
             // The edited DEVMODE is applied to both the printer settings and their default page
@@ -205,7 +204,7 @@ namespace zoomprint
             ps.SetHdevmode(hdmo);
             ps.DefaultPageSettings.SetHdevmode(hdmo);
             // GetHdevmode hands back a global handle that the caller must free.
-            GlobalFree(pDevMode);
+            GlobalFree(hDevMode);
             GlobalUnlock(hdmo);
             Marshal.FreeHGlobal(hdmo);
             ClosePrinterHandle(hPrinter);
@@ -236,7 +235,6 @@ namespace zoomprint
             // with IntPtr.Zero.
             if (!OpenPrinter(printerName, ref hPrinter, defaults))
             {
-                System.ComponentModel.Win32Exception w32ex = new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());
                 System.Windows.Forms.MessageBox.Show(this, "Unable to Open Printer", "OpenPrinterHandle Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return IntPtr.Zero;
             }
