@@ -304,11 +304,11 @@ namespace zoomprint
             for (int counter = 0; counter < Sizes.Count; counter++)
             {
                 // Integer division by 96 truncates to whole inches, so 816 x 1056 shows as 8 x 11.
-                pHeight = (int)(Sizes[counter].Height / 96);
-                pWidth = (int)(Sizes[counter].Width / 96);
+                pHeight = Sizes[counter].Height / 96;
+                pWidth = Sizes[counter].Width / 96;
                 string pWH = pWidth.ToString() + " x " + pHeight.ToString();
                 System.Windows.Forms.ListViewItem LV_Item = new System.Windows.Forms.ListViewItem(Sizes[counter].PaperName);
-                LV_Item.SubItems.Add(pWH.ToString());
+                LV_Item.SubItems.Add(pWH);
                 lvPapers.Items.Add(LV_Item);
             }
 
@@ -511,7 +511,6 @@ namespace zoomprint
                 pd.PrintQueue.Dispose();
                 oldserver.Dispose();
             }
-            pd = null;
             pd = new System.Windows.Controls.PrintDialog();
             pd.PrintQueue = new System.Printing.PrintQueue(new System.Printing.PrintServer(), _selectedprintername);
 
